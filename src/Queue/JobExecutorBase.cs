@@ -34,10 +34,9 @@ namespace Brimerel.Xcalibur.Service.Contracts.Queue
             
             // The token passed to Task.Run only prevents the start; once ProcessAsyncInternal is
             // running it must observe the token itself to stop early.
-            var task = Task.Run(() => ProcessAsyncInternal(jobItem, cancellationToken, progress), cancellationToken);
             // Awaiting rethrows any exception from ProcessAsyncInternal to the caller, and
             // surfaces cancellation as an OperationCanceledException.
-            return await task;
+            return await Task.Run(() => ProcessAsyncInternal(jobItem, cancellationToken, progress), cancellationToken);
         }
 
         /// <summary>
